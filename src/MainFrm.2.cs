@@ -645,15 +645,7 @@ namespace IPSCServerControl
                         }
                         if (ok)
                         {
-                            String text = "@" + R.MAPgrp +
-                                            "@" + R.MAPslot +
-                                            "@" + R.MAPrefl +
-                                            "@" + R.MAPon +
-                                            "@" + R.MAPtext +
-                                            "@" + R.MAPAllow1 +
-                                            "@" + R.MAPAllow2 +
-                                            "@" + R.MAPAllow3;
-                            udp_service.SendMAP(R.Nr, Convert.ToInt32(this.numericCLIENTID.Value), text);
+                            udp_service.SendMAP(R.Nr, Convert.ToInt32(this.numericCLIENTID.Value), MAPText(R));
                             this.mAPBindingSource.Add(dialog.item);
                             maxMAP++;
                             this.mAPBindingSource.ResetBindings(false);
@@ -728,6 +720,127 @@ namespace IPSCServerControl
                 }
             }
         }
+        static String MAPText(MAPGroup R)
+        {
+            return "@" + R.MAPgrp +
+                   "@" + R.MAPslot +
+                   "@" + R.MAPrefl +
+                   "@" + R.MAPon +
+                   "@" + R.MAPtext +
+                   "@" + R.MAPAllow1 +
+                   "@" + R.MAPAllow2 +
+                   "@" + R.MAPAllow3;
+        }
+
+        private void dataGridViewMAP_MouseDoubleClick(object sender, MouseEventArgs e)
+        {
+            MAPGroup R = (MAPGroup)this.mAPBindingSource.Current;
+            if (R == null) return;
+            MAPItemDialog dialog = new MAPItemDialog(reflectors);
+            dialog.item = R;
+            dialog.WerteSetzen();
+
+            DialogResult result = dialog.ShowDialog();
+            if (result == DialogResult.Cancel) return;
+            if (udp_service == null) { MessageBox.Show("IPSC2 Server not running"); return; }
+
+            if (result == DialogResult.OK)
+            {
+                udp_service.SendMAP(R.Nr, Convert.ToInt32(this.numericCLIENTID.Value), MAPText(R));
+                this.mAPBindingSource.ResetBindings(false);
+            }
+            if (result == DialogResult.No)
+            {
+                udp_service.SendMAP(R.Nr, Convert.ToInt32(this.numericCLIENTID.Value), "");
+                this.mAPBindingSource.Clear();
+                maxMAP = 0;
+                udp_service.SendMAPRequest();
+            }
+        }
+
+        // refresh: load the list of the current tab again
+        private void buttonShowNew_Click(object sender, EventArgs e)
+        {
+            tabControlMaster_SelectedIndexChanged(sender, e);
+        }
+
+        // save Matrix: each row of the shown matrix as MTX1 / MTX2 carry it
+        private void buttonSave_Click(object sender, EventArgs e)
+        {
+            int ts = 1;
+            BindingSource matrix = bindingSourceMatrixTS1;
+            if (this.tabControlMaster.SelectedTab == this.tabControlMaster.TabPages["tabPageMatrixTS2"])
+            {
+                ts = 2;
+                matrix = bindingSourceMatrixTS2;
+            }
+            foreach (Matrix item in matrix)
+            {
+                String text = "@" + item.ID + "@" + item.Call;
+                for (int i = 0; i < 60; i++) text += "@" + item.TG_ID[i];
+                udp_service.SendMatrix(ts, item.ServerNr, Convert.ToInt32(this.numericCLIENTID.Value), text + "@");
+            }
+        }
+
+        private void dataGridViewMatrixTS1_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            int[] tg_id;
+            int tg = MatrixCell(dataGridViewTS1, tglistBindingSourceTS1, e.ColumnIndex, e.RowIndex, out tg_id);
+            if (tg != 0) e.Value = Array.IndexOf(tg_id, tg) >= 0;
+        }
+
+        private void dataGridViewMatrixTS2_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            int[] tg_id;
+            int tg = MatrixCell(dataGridViewTS2, tglistBindingSourceTS2, e.ColumnIndex, e.RowIndex, out tg_id);
+            if (tg != 0) e.Value = Array.IndexOf(tg_id, tg) >= 0;
+        }
+
+        private void dataGridViewMatrixTS1_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            FlipMatrixCell(dataGridViewTS1, tglistBindingSourceTS1, e);
+        }
+
+        private void dataGridViewMatrixTS2_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            FlipMatrixCell(dataGridViewTS2, tglistBindingSourceTS2, e);
+        }
+
+        // a ticked cell takes its talk group out of the row's TG_ID, an empty one puts it into the first free place
+        void FlipMatrixCell(DataGridView grid, BindingSource talkgroups, DataGridViewCellEventArgs e)
+        {
+            int[] tg_id;
+            int tg = MatrixCell(grid, talkgroups, e.ColumnIndex, e.RowIndex, out tg_id);
+            if (tg == 0) return;
+            int i = Array.IndexOf(tg_id, tg);
+            if (i >= 0) tg_id[i] = 0;
+            else
+            {
+                i = Array.IndexOf(tg_id, 0);
+                if (i < 0 || i >= 60) return;
+                tg_id[i] = tg;
+            }
+            grid.InvalidateCell(e.ColumnIndex, e.RowIndex);
+        }
+
+        // the talk group (GrpNr * 10000 + ID) of a cell in a column "TG" + Nr, and the TG_ID of its row; 0 for other cells
+        static int MatrixCell(DataGridView grid, BindingSource talkgroups, int column, int row, out int[] tg_id)
+        {
+            tg_id = null;
+            if (column < 0 || row < 0 || row >= grid.Rows.Count) return 0;
+            Matrix m = grid.Rows[row].DataBoundItem as Matrix;
+            if (m == null) return 0;
+            foreach (TalkGroups t in talkgroups)
+            {
+                if (grid.Columns[column].Name == "TG" + t.Nr)
+                {
+                    tg_id = m.TG_ID;
+                    return (t.GrpNr * 10000) + t.ID;
+                }
+            }
+            return 0;
+        }
+
         private void buttonNewTG1_Click(object sender, EventArgs e)
         {
             InsertNewTG dialog = new InsertNewTG(1, tglistBindingSourceTS1, null);

@@ -13,7 +13,7 @@ namespace IPSCServerControl
 		/// <summary>
 		///SetTextBox
 		/// </summary>
-		public void SetTextBox(string strText, long ID)
+		public void SetTextBox(string strText, long ID = 0)
 		{
 			
 			// delete monitor

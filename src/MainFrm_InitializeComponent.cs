@@ -1200,7 +1200,8 @@ namespace IPSCServerControl
       // masterRepeaterBindingSource
       // 
       this.masterRepeaterBindingSource.DataSource = typeof(IPSCServerControl.MasterRepeater);
-      this.masterRepeaterBindingSource.Sort = "DMR_ID";
+      if (this.masterRepeaterBindingSource.SupportsSorting)
+          this.masterRepeaterBindingSource.Sort = "DMR_ID";
       // 
       // tabPageClientRepeater
       // 
@@ -1377,7 +1378,8 @@ namespace IPSCServerControl
       // clientRepeaterBindingSource
       // 
       this.clientRepeaterBindingSource.DataSource = typeof(IPSCServerControl.MasterRepeater);
-      this.clientRepeaterBindingSource.Sort = "Nr";
+      if (this.clientRepeaterBindingSource.SupportsSorting)
+          this.clientRepeaterBindingSource.Sort = "Nr";
       // 
       // tabPageMatrixTS1
       // 
@@ -1874,7 +1876,8 @@ namespace IPSCServerControl
       // userListeBindingSource
       // 
       this.userListeBindingSource.DataSource = typeof(IPSCServerControl.UserListe);
-      this.userListeBindingSource.Sort = "Nr DESC";
+      if (this.userListeBindingSource.SupportsSorting)
+          this.userListeBindingSource.Sort = "Nr DESC";
       // 
       // tabPageInfo
       // 
@@ -1977,7 +1980,8 @@ namespace IPSCServerControl
       // infoBindingSource
       // 
       this.infoBindingSource.DataSource = typeof(IPSCServerControl.Info);
-      this.infoBindingSource.Sort = "INDEX DESC";
+      if (this.infoBindingSource.SupportsSorting)
+          this.infoBindingSource.Sort = "INDEX DESC";
       // 
       // tabPageSMS
       // 

@@ -601,7 +601,8 @@ namespace IPSCServerControl
                                         buttonSave.Enabled = false;
                                     }
                                 }
-                                tglistBindingSourceTS1.Sort = "ID";
+                                if (tglistBindingSourceTS1.SupportsSorting)
+                                    tglistBindingSourceTS1.Sort = "ID";
                                 foreach (TalkGroups item in tglistBindingSourceTS1)
                                 {
                                     DataGridView dataGridView = dataGridViewTS1;
@@ -705,7 +706,8 @@ namespace IPSCServerControl
                                     }
                                 }
 
-                                tglistBindingSourceTS2.Sort = "Nr";
+                                if (tglistBindingSourceTS2.SupportsSorting)
+                                    tglistBindingSourceTS2.Sort = "Nr";
 
                                 foreach (TalkGroups item in tglistBindingSourceTS2)
                                 {
@@ -908,6 +910,12 @@ namespace IPSCServerControl
                 }
             }
             bDecodeRun = false;
+        }
+
+        // a talk group with a group number in front: GrpNr * 10000 + ID
+        bool CheckRegion(int tg)
+        {
+            return tg / 10000 > 0;
         }
     }
 }

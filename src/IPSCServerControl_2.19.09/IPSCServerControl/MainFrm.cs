@@ -26,7 +26,7 @@ namespace IPSCServerControl
 
         BufferedWaveProvider pcmProvider;
 
-        int[] ambe_pp_mapping1 = { 21, 17, 13, 9, 5, 1, 68, 64, 60, 56, 52, 40, 44, 40, 36, 32, 28, 24, 20, 16, 12, 8, 4, 0 };
+        int[] ambe_pp_mapping1 = { 21, 17, 13, 9, 5, 1, 68, 64, 60, 56, 52, 48, 44, 40, 36, 32, 28, 24, 20, 16, 12, 8, 4, 0 };
         int[] ambe_pp_mapping2 = { 42, 38, 34, 30, 26, 22, 18, 14, 10, 6, 2, 69, 65, 61, 57, 53, 49, 45, 41, 37, 33, 29, 25 };
         int[] ambe_pp_mapping3 = { 15, 11, 7, 3, 70, 66, 62, 58, 54, 50, 46 };
         int[] ambe_pp_mapping4 = { 71, 67, 63, 59, 55, 51, 47, 43, 39, 35, 31, 27, 23, 19 };
@@ -607,6 +607,149 @@ namespace IPSCServerControl
             try
             {
                 this.Invoke(new Action<string, long>(SetTextBox), new object[] { e.Text, e.ID });
+            }
+            catch { }
+        }
+
+        private void comboBoxMASTERIP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboParamater cp = (ComboParamater)comboBoxMASTERIP.SelectedItem;
+            if (cp == null) return;
+            textBoxMASTERNAME.Text = cp.NAME;
+            numericCLIENTID.Value = cp.ID;
+        }
+
+        private void comboBoxMASTERIP_DrawItem(object sender, DrawItemEventArgs e)
+        {
+            e.DrawBackground();
+            if (e.Index >= 0)
+            {
+                ComboParamater cp = (ComboParamater)comboBoxMASTERIP.Items[e.Index];
+                TextRenderer.DrawText(e.Graphics, cp.IP_NAME, e.Font, e.Bounds, e.ForeColor, TextFormatFlags.Left);
+            }
+            e.DrawFocusRectangle();
+        }
+
+        private void textBoxMASTERNAME_TextChanged(object sender, EventArgs e)
+        {
+            ComboParamater cp = (ComboParamater)comboBoxMASTERIP.SelectedItem;
+            if (cp == null) return;
+            cp.NAME = textBoxMASTERNAME.Text;
+            cp.IP_NAME = cp.NAME + "   (" + cp.IP + ")";
+        }
+
+        private void numericCLIENTID_ValueChanged(object sender, EventArgs e)
+        {
+            ComboParamater cp = (ComboParamater)comboBoxMASTERIP.SelectedItem;
+            if (cp != null) cp.ID = Convert.ToInt32(numericCLIENTID.Value);
+        }
+
+        private void buttonRemoveIP_Click(object sender, EventArgs e)
+        {
+            ComboParamater cp = (ComboParamater)comboBoxMASTERIP.SelectedItem;
+            if (cp == null) return;
+            comboParamaterBindingSource.Remove(cp);
+
+            // keys stay in sequence: master, master1, master2 ...
+            parameters = new Parameters();
+            iparam = 0;
+            foreach (ComboParamater c in comboParamaterBindingSource)
+            {
+                Parameter par = new Parameter();
+                par.MasterKey = "master";
+                if (iparam > 0) par.MasterKey += iparam.ToString();
+                par.MasterIP = c.IP;
+                par.MasterNAME = c.NAME;
+                par.ClientID = c.ID;
+                parameters.Add(par);
+                c.KEY = par.MasterKey;
+                iparam++;
+            }
+            parameters.WriteParameters();
+        }
+
+        private void buttonCOMMAND_Click(object sender, EventArgs e)
+        {
+            if (string.IsNullOrEmpty(textBoxCommandLine.Text)) return;
+            udp_service.SendCommand(Convert.ToInt32(numericCLIENTID.Value), textBoxCommandLine.Text);
+        }
+
+        private void buttonStartStop_Click(object sender, EventArgs e)
+        {
+            if (!bAudioRun)
+            {
+                audioindex = Convert.ToInt32(comboBoxAudioReflector.SelectedValue);
+                Gain = Convert.ToSingle(comboBoxVolume.Text, System.Globalization.CultureInfo.InvariantCulture);
+                Value_max = short.MaxValue;
+                Value_min = short.MinValue;
+
+                pcmProvider = new BufferedWaveProvider(new WaveFormat(8000, 16, 1));
+                pcmProvider.DiscardOnBufferOverflow = true;
+                pcmPlayer = new WaveOut(WaveCallbackInfo.FunctionCallback());
+                pcmPlayer.DeviceNumber = comboBoxAudioOut.SelectedIndex;
+                pcmPlayer.Init(pcmProvider);
+                pcmPlayer.Play();
+                bAudioRun = true;
+
+                udp_service.SendAudio(audioindex);
+                textBoxAudioInfo.Text = "";
+                buttonStartStop.Text = "Stop";
+                buttonStartStop.BackColor = Color.Green;
+            }
+            else
+            {
+                bAudioRun = false;
+                udp_service.SendAudio(0);
+
+                pcmPlayer.Stop();
+                pcmPlayer.Dispose();
+                pcmPlayer = null;
+                pcmProvider = null;
+
+                buttonStartStop.Text = "Start";
+                buttonStartStop.BackColor = Color.Gray;
+            }
+        }
+
+        // AMBE frames of 72 bits each -> 160 samples of 16 bit PCM a frame
+        private void dmr_AudioChanged(object sender, AudioChangedEventArgs e)
+        {
+            BufferedWaveProvider provider = pcmProvider;
+            if (!bAudioRun || provider == null) return;
+
+            for (x = 0; x + 9 <= e.REC.Length; x += 9)
+            {
+                Array.Copy(e.REC, x, ambe, 0, 9);
+                for (ambe_raw_counter = 0; ambe_raw_counter < 72; ambe_raw_counter++)
+                {
+                    inputbyte = ambe[ambe_raw_counter / 8];
+                    ambe_raw_data[ambe_raw_counter] = (byte)((inputbyte >> (7 - ambe_raw_counter % 8)) & 1);
+                }
+                for (i = 0; i < 24; i++) ambe_fr[0][i] = ambe_raw_data[ambe_pp_mapping1[i]];
+                for (i = 0; i < 23; i++) ambe_fr[1][i] = ambe_raw_data[ambe_pp_mapping2[i]];
+                for (i = 0; i < 11; i++) ambe_fr[2][i] = ambe_raw_data[ambe_pp_mapping3[i]];
+                for (i = 0; i < 14; i++) ambe_fr[3][i] = ambe_raw_data[ambe_pp_mapping4[i]];
+
+                float[] samples = new float[160];
+                mbelib.mbe_processAmbe3600x2450Framef(samples, ref errs, ref errs2, ref err_str, ambe_fr, ambe_d,
+                                                      ref cur_mp, ref prev_mp, ref prev_mp_enhanced, uvquality);
+
+                byte[] pcm = new byte[320];
+                for (i = 0; i < 160; i++)
+                {
+                    short sample = (short)Math.Max(Value_min, Math.Min(Value_max, samples[i] * Gain));
+                    pcm[2 * i] = (byte)sample;
+                    pcm[2 * i + 1] = (byte)(sample >> 8);
+                }
+                provider.AddSamples(pcm, 0, pcm.Length);
+            }
+
+            try
+            {
+                this.BeginInvoke(new Action(() =>
+                {
+                    if (!textBoxAudioInfo.Text.EndsWith(e.Text + "\r\n")) textBoxAudioInfo.AppendText(e.Text + "\r\n");
+                }));
             }
             catch { }
         }
