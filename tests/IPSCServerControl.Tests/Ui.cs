@@ -63,8 +63,24 @@ namespace IPSCServerControl.Tests
                     Messages.Add((string)text.GetValue(f));
                     f.Close();
                 }
-                else if (dialogs.Count > 0) dialogs.Dequeue()(f);
-                else f.Close();
+                else
+                {
+                    // outside the timer's tick, so that the timer goes on for the message boxes the dialog shows
+                    Action<Form> act = dialogs.Count > 0 ? dialogs.Dequeue() : null;
+                    Form dialog = f;
+                    f.BeginInvoke(new Action(() =>
+                    {
+                        try
+                        {
+                            if (act != null) act(dialog);
+                        }
+                        catch (Exception exc)
+                        {
+                            Messages.Add(exc.ToString());
+                        }
+                        if (dialog.Visible) dialog.Close();
+                    }));
+                }
             }
         }
 
