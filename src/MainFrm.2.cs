@@ -784,16 +784,24 @@ namespace IPSCServerControl
 
         private void dataGridViewMatrixTS1_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            int[] tg_id;
-            int tg = MatrixCell(dataGridViewTS1, tglistBindingSourceTS1, e.ColumnIndex, e.RowIndex, out tg_id);
-            if (tg != 0) e.Value = Array.IndexOf(tg_id, tg) >= 0;
+            FormatMatrixCell(dataGridViewTS1, tglistBindingSourceTS1, e);
         }
 
         private void dataGridViewMatrixTS2_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
+            FormatMatrixCell(dataGridViewTS2, tglistBindingSourceTS2, e);
+        }
+
+        // ticked when the row's TG_ID holds the column's talk group
+        void FormatMatrixCell(DataGridView grid, BindingSource talkgroups, DataGridViewCellFormattingEventArgs e)
+        {
             int[] tg_id;
-            int tg = MatrixCell(dataGridViewTS2, tglistBindingSourceTS2, e.ColumnIndex, e.RowIndex, out tg_id);
-            if (tg != 0) e.Value = Array.IndexOf(tg_id, tg) >= 0;
+            int tg = MatrixCell(grid, talkgroups, e.ColumnIndex, e.RowIndex, out tg_id);
+            if (tg == 0) return;
+            e.Value = Array.IndexOf(tg_id, tg) >= 0;
+            // Mono paints a check box cell from its own value, not from e.Value
+            DataGridViewCell cell = grid.Rows[e.RowIndex].Cells[e.ColumnIndex];
+            if (!e.Value.Equals(cell.Value)) cell.Value = e.Value;
         }
 
         private void dataGridViewMatrixTS1_CellClick(object sender, DataGridViewCellEventArgs e)
