@@ -8,18 +8,18 @@ namespace IPSCServerControl.Tests
 {
     public class AudioTests : FormTest
     {
-        void Start()
+        void Start(int reflector)
         {
             Login();
             Tab("tabPageAudio");
-            F<ComboBox>("comboBoxAudioReflector").SelectedValue = 4012;
+            F<ComboBox>("comboBoxAudioReflector").SelectedValue = reflector;
             Click("buttonStartStop");
         }
 
         [Fact]
         public void Start_plays_a_reflector_stop_or_leaving_the_tab_ends_it_and_start_works_again()
         {
-            Start();
+            Start(4012);
             Button button = F<Button>("buttonStartStop");
             TextBox info = F<TextBox>("textBoxAudioInfo");
             Assert.Equal("Stop", button.Text);
@@ -44,7 +44,7 @@ namespace IPSCServerControl.Tests
         [Fact]
         public void Each_of_the_72_bits_of_a_frame_is_sorted_into_its_own_place_of_ambe_fr()
         {
-            Start();
+            Start(0);      // no reflector: the server sends no audio in between
             byte[][] fr = F<byte[][]>("ambe_fr");
             List<int> places = new List<int>();
             for (int bit = 0; bit < 72; bit++)
