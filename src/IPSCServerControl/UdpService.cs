@@ -68,7 +68,7 @@ namespace IPSCServerControl
                 catch (ObjectDisposedException) { break; }
 
                 int end = Array.IndexOf(data, (byte)0);
-                if (end > 0 && Encoding.UTF8.GetString(data, 0, 4) == "AMBE")
+                if (end >= 4 && Encoding.UTF8.GetString(data, 0, 4) == "AMBE")
                 {
                     byte[] ambe = new byte[data.Length - end - 1];
                     Array.Copy(data, end + 1, ambe, 0, ambe.Length);
