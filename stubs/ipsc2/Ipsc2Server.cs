@@ -132,7 +132,7 @@ namespace Ipsc2StandIn
                     }
                     lists["txtm"].Clear();
                     break;
-                case "INFO": infoPoll = true; SendInfo(); break;
+                case "INFO": infoPoll = true; SendInfo(); infoTimer.Change(5000, 5000); break;
                 case "INFOSTOP": infoPoll = false; break;
                 case "RPM":
                 case "RPS":

@@ -130,7 +130,7 @@ namespace IPSCServerControl.Tests
             BindingSource info = List("infoBindingSource");
             Pump(() => info.Count == 2);
             info.Clear();
-            Pump(() => info.Count == 2, 6000);
+            Pump(() => info.Count == 2, 8000);
             Assert.Equal(2, info.Count);
 
             Tab("tabPageSystem");

@@ -81,6 +81,7 @@ namespace IPSCServerControl.Tests
                 Get<TextBox>(second, "textBoxMASTERPASSWORT").Text = "dmrplus";
                 Get<Button>(second, "buttonLOGIN").PerformClick();
                 Pump(() => Get<bool>(second, "bLogin"));
+                Assert.True(Get<bool>(second, "bLogin"));
                 Get<Button>(second, "buttonLOGIN").PerformClick();
                 Parameter saved = Parameters.ReadParameters()["master1"];
                 Assert.Equal(new object[] { "Gamma", 2620096 }, new object[] { saved.MasterNAME, saved.ClientID });

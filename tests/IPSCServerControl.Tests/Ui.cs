@@ -55,7 +55,7 @@ namespace IPSCServerControl.Tests
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
             {
-                if (!f.Visible || f == form || f.Tag != null) continue;
+                if (!f.Visible || !f.Modal || f.Tag != null) continue;
                 f.Tag = "seen";
                 FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                 if (text != null)
