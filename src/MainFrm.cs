@@ -11,9 +11,20 @@ namespace IPSCServerControl
 	public partial class MainFrm : Form
 	{
 		/// <summary>
+		///SetTextBox: a monitor line
+		/// </summary>
+		public void SetTextBox(string strText)
+		{
+			if(textBoxMonitor.TextLength>10000) textBoxMonitor.Text="";
+			textBoxMonitor.AppendText(strText);
+			textBoxMonitor.SelectionStart = textBoxMonitor.Text.Length;
+			textBoxMonitor.ScrollToCaret();
+		}
+
+		/// <summary>
 		///SetTextBox
 		/// </summary>
-		public void SetTextBox(string strText, long ID = 0)
+		public void SetTextBox(string strText, long ID)
 		{
 			
 			// delete monitor

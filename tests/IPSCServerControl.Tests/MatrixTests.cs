@@ -54,7 +54,7 @@ namespace IPSCServerControl.Tests
             Wait(300);
             string head = "TGL1 OK" + DateTime.Now.ToString("yyyyMMddHHmmss") + "  ";
             foreach (string line in new[] { "000@0@@0@0@0", "001@30262@DL-3@0@0@0", "003@232@OE@0@0@0", "999@0@@0@0@0" })
-                form.SetTextBox(head + line);
+                form.SetTextBox(head + line, 0);
             TalkGroups[] list = List("tglistBindingSourceTS1").Cast<TalkGroups>().ToArray();
             Assert.Equal(new object[] { 3, 262, 0, 232 }, new object[] { list[0].GrpNr, list[0].ID, list[1].GrpNr, list[1].ID });
             Assert.StartsWith("UDP Sequence Error - please refresh TAB TG1", Assert.Single(Messages));

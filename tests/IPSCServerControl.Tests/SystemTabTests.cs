@@ -8,8 +8,13 @@ namespace IPSCServerControl.Tests
     public class SystemTabTests : FormTest
     {
         [Fact]
-        public void Login_fills_the_master_group_saves_the_master_keeps_online_and_logs_out()
+        public void Login_fills_the_master_group_saves_a_second_master_keeps_online_and_logs_out()
         {
+            Parameters masters = new Parameters();
+            masters.Add(new Parameter { MasterKey = "master", MasterIP = "127.0.0.2", MasterNAME = "Home", ClientID = 2629001 });
+            masters.WriteParameters();
+            Call(form, "LoadParameters");    // as at the start
+            F<ComboBox>("comboBoxMASTERIP").SelectedIndex = -1;    // a new master typed in
             Login();
 
             Assert.Equal("Logout", F<Button>("buttonLOGIN").Text);
@@ -19,8 +24,9 @@ namespace IPSCServerControl.Tests
             Assert.Equal("sysop@example.org", F<TextBox>("textBoxSYSOPEMAIL").Text);
             Assert.Equal(8085, F<NumericUpDown>("numericUpDownGPS_PORT").Value);
             Assert.True(F<CheckBox>("checkBoxMMDVMDMO").Checked);
-            Parameter saved = Parameters.ReadParameters()["master"];
+            Parameter saved = Parameters.ReadParameters()["master1"];
             Assert.Equal(new object[] { "127.0.0.1", "Test", 2620099 }, new object[] { saved.MasterIP, saved.MasterNAME, saved.ClientID });
+            Assert.Equal(2629001, Parameters.ReadParameters()["master"].ClientID);
 
             // PING every 5 s, PONG OK REG keeps it online
             Wait(6500);
@@ -32,6 +38,7 @@ namespace IPSCServerControl.Tests
             Assert.Equal("Login", F<Button>("buttonLOGIN").Text);
             Assert.Equal("OFFLINE", F<Label>("labelMASTERAKTIV").Text);
             Assert.Null(F<UdpService>("udp_service"));
+            Assert.Null(Get<System.Net.IPEndPoint>(server, "client"));    // LOGOUT reached the master logged in
         }
 
         [Fact]
@@ -50,9 +57,10 @@ namespace IPSCServerControl.Tests
             F<TextBox>("textBoxMASTERPASSWORT").Text = "wrong";
             Click("buttonLOGIN");
             Assert.NotNull(F<UdpService>("udp_service"));
-            Pump(() => !F<bool>("bLoginAktive"));
+            Pump(() => F<TextBox>("textBoxMonitor").Text.Contains("LOGIN: fault"));
             Assert.True(F<Button>("buttonLOGIN").Enabled);
             Assert.False(F<bool>("bLogin"));
+            Assert.Equal("\r\nLOGIN: fault", F<TextBox>("textBoxMonitor").Text);
         }
 
         [Fact]

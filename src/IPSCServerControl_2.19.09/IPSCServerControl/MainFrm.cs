@@ -552,6 +552,7 @@ namespace IPSCServerControl
                         cp.ID = par.ClientID;
                         cp.IP_NAME = cp.NAME + "   (" + cp.IP + ")";
                         comboParamaterBindingSource.Add(cp);
+                        comboParamaterBindingSource.Position = comboParamaterBindingSource.IndexOf(cp);
                     }
                     else
                     {
