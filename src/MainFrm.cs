@@ -145,10 +145,7 @@ namespace IPSCServerControl
 					strText=DateTime.Now.ToShortDateString()+" "+DateTime.Now.ToLongTimeString()+" :  "+strText.Substring(14,80).TrimEnd();
 				}
 				pictureBoxMain.Visible = false;
-				if(textBoxMonitor.TextLength>10000) textBoxMonitor.Text="";
-				textBoxMonitor.AppendText("\r\n" + strText);
-				textBoxMonitor.SelectionStart = textBoxMonitor.Text.Length;
-     			textBoxMonitor.ScrollToCaret();
+				SetTextBox("\r\n" + strText);
 				return;
 			}
 			
