@@ -70,6 +70,7 @@ namespace IPSCServerControl.Tests
             Parameters masters = new Parameters();
             masters.Add(new Parameter { MasterKey = "master", MasterIP = "127.0.0.2", MasterNAME = "Alpha", ClientID = 2620098 });
             masters.Add(new Parameter { MasterKey = "master1", MasterIP = "127.0.0.1", MasterNAME = "Beta", ClientID = 2620097 });
+            masters.Add(new Parameter { MasterKey = "master2", MasterIP = "127.0.0.3", MasterNAME = "Delta", ClientID = 2620095 });
             masters.WriteParameters();
 
             using (MainFrm second = new MainFrm())
@@ -77,7 +78,8 @@ namespace IPSCServerControl.Tests
                 second.Show();
                 Application.DoEvents();
                 ComboBox combo = Get<ComboBox>(second, "comboBoxMASTERIP");
-                Assert.Equal(2, combo.Items.Count);
+                Assert.Equal(3, combo.Items.Count);
+                Assert.Equal("Alpha", (combo.SelectedItem as ComboParamater)?.NAME);
                 combo.SelectedIndex = 1;
                 Assert.Equal("Beta", Get<TextBox>(second, "textBoxMASTERNAME").Text);
                 Assert.Equal(2620097, Get<NumericUpDown>(second, "numericCLIENTID").Value);
@@ -96,12 +98,14 @@ namespace IPSCServerControl.Tests
 
                 combo.SelectedIndex = 0;
                 Get<Button>(second, "buttonRemoveIP").PerformClick();
-                Assert.Single(combo.Items);
+                Assert.Equal(2, combo.Items.Count);
+                Assert.Equal("Gamma", (combo.SelectedItem as ComboParamater)?.NAME);
+                Assert.Equal("Gamma", Get<TextBox>(second, "textBoxMASTERNAME").Text);
                 second.Close();
             }
 
             Parameters read = Parameters.ReadParameters();
-            Assert.Equal(new[] { "master" }, read.ParameterArray.Select(p => p.MasterKey));
+            Assert.Equal(new[] { "master", "master1" }, read.ParameterArray.Select(p => p.MasterKey));
             Assert.Equal("Gamma", read["master"].MasterNAME);
             using (MainFrm third = new MainFrm())
             {

@@ -599,6 +599,7 @@ namespace IPSCServerControl
                     iparam = i + 1;
                 }
 
+                comboBoxMASTERIP.SelectedIndex = comboParamaterBindingSource.Position;
                 comboBoxMASTERIP_SelectedIndexChanged(null, null);
             }
         }
@@ -650,6 +651,7 @@ namespace IPSCServerControl
             ComboParamater cp = (ComboParamater)comboBoxMASTERIP.SelectedItem;
             if (cp == null) return;
             comboParamaterBindingSource.Remove(cp);
+            comboBoxMASTERIP.SelectedIndex = comboParamaterBindingSource.Position;
 
             // keys stay in sequence: master, master1, master2 ...
             parameters = new Parameters();
