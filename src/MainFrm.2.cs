@@ -324,7 +324,13 @@ namespace IPSCServerControl
                 {
                     foreach (TalkGroups t in tglistBindingSourceTS2)
                     {
-                        this.dataGridViewTS2.Columns.Remove("TG" + t.Nr);
+                        try
+                        {
+                            this.dataGridViewTS2.Columns.Remove("TG" + t.Nr);
+                        }
+                        catch
+                        {
+                        }
                     }
                 }
 
@@ -469,6 +475,7 @@ namespace IPSCServerControl
             bool bDelete = false;
 
             MasterRepeater R = (MasterRepeater)this.masterRepeaterBindingSource.Current;
+            if (R == null) return;
             RepeaterItemDialog dialog = new RepeaterItemDialog("M", reflectors, false);
             dialog.item = R;
             int old_nr = dialog.item.DMR_ID;
@@ -523,6 +530,7 @@ namespace IPSCServerControl
             bool bDelete = false;
 
             MasterRepeater R = (MasterRepeater)this.clientRepeaterBindingSource.Current;
+            if (R == null) return;
             RepeaterItemDialog dialog = new RepeaterItemDialog("S", reflectors, false);
             dialog.item = R;
             int old_nr = dialog.item.DMR_ID;

@@ -108,8 +108,8 @@ namespace IPSCServerControl
 					if(myStrArr.Length>11) textBoxDAPNET_TXGRP.Text=myStrArr[11].Trim(); else textBoxDAPNET_TXGRP.Text="";
 					if(myStrArr.Length>12) textBoxDAPNET_IP.Text=myStrArr[12].Trim(); else textBoxDAPNET_IP.Text="";
 					
-					if(myStrArr.Length>14) numericPARTNER_ID2.Value=Convert.ToInt32(myStrArr[13].Trim()); else numericPARTNER_ID2.Value=0;
-					if(myStrArr.Length>15) numericDEFAULTUSERID.Value=Convert.ToInt32(myStrArr[14].Trim()); else numericDEFAULTUSERID.Value=0;
+					if(myStrArr.Length>13) numericPARTNER_ID2.Value=Convert.ToInt32(myStrArr[13].Trim()); else numericPARTNER_ID2.Value=0;
+					if(myStrArr.Length>14) numericDEFAULTUSERID.Value=Convert.ToInt32(myStrArr[14].Trim()); else numericDEFAULTUSERID.Value=0;
 				}
 				
 				

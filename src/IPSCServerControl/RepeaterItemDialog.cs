@@ -273,7 +273,7 @@ namespace IPSCServerControl
             talkgroups.Add(270, "270-LX");
 
             talkgroups.Add(311, "311-US");
-            talkgroups.Add(3100, "3160-DCI 1");
+            talkgroups.Add(3160, "3160-DCI 1");
 
             database_type.Add(0, "SYSOP");
             database_type.Add(1, "FIXED");
@@ -380,7 +380,7 @@ namespace IPSCServerControl
             comboBoxREFLUSER.SelectedValue = item.REFL_USER;
 
             if (numericUpDownREFLTIMER.Value == 0) { numericUpDownREFLTIMER.Value = 15; }
-            if (numericUpDownREFLTIMER.Value == 0) { numericUpDownREFLTIMER.Value = 15; }
+            if (numericUpDownTG9HOLDTIMER.Value == 0) { numericUpDownTG9HOLDTIMER.Value = 15; }
 
             numericRepeaterID.Value = item.DMR_ID;
 
@@ -795,7 +795,8 @@ namespace IPSCServerControl
                 (int)comboBoxRepeaterType.SelectedValue != 2 &&
                 (int)comboBoxRepeaterType.SelectedValue != 5 &&
                 (int)comboBoxRepeaterType.SelectedValue != 6 &&
-                (int)comboBoxRepeaterType.SelectedValue != 7)
+                (int)comboBoxRepeaterType.SelectedValue != 7 &&
+                (int)comboBoxRepeaterType.SelectedValue != 8)
             {
                 if (Convert.ToInt32(numericRepeaterID.Value) < 100100 || Convert.ToInt32(numericRepeaterID.Value) > 799999)
                 {

@@ -65,7 +65,8 @@ namespace IPSCServerControl
                     data = udp.Receive(ref from);
                 }
                 catch (SocketException) { continue; }
-                catch (ObjectDisposedException) { break; }
+                // closed by StopServiceListen: UdpClient throws NullReferenceException when that happens as Receive starts
+                catch (Exception exc) when (exc is ObjectDisposedException || exc is NullReferenceException) { break; }
 
                 int end = Array.IndexOf(data, (byte)0);
                 if (end >= 4 && Encoding.UTF8.GetString(data, 0, 4) == "AMBE")

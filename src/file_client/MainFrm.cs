@@ -402,7 +402,7 @@ namespace IPSCServerControl
                         objClientRepeater.REFL_USER = 1;
                     }
 
-                    if (objClientRepeater.Call[0] >= 32 && objClientRepeater.Call[0] <= 127)
+                    if (objClientRepeater.Call.Length > 0 && objClientRepeater.Call[0] >= 32 && objClientRepeater.Call[0] <= 127)
                     {
                         if (objClientRepeater.TS2_TG_ID[2] == 1 || !checkBoxDATABASE.Checked)
                         {

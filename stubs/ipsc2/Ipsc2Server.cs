@@ -82,7 +82,8 @@ namespace Ipsc2StandIn
                     request = Encoding.UTF8.GetString(udp.Receive(ref from));
                 }
                 catch (SocketException) { continue; }
-                catch (ObjectDisposedException) { return; }
+                // closed by Stop: UdpClient throws NullReferenceException when that happens as Receive starts
+                catch (Exception exc) when (exc is ObjectDisposedException || exc is NullReferenceException) { return; }
                 Console.WriteLine(request);
                 try
                 {
@@ -208,7 +209,7 @@ namespace Ipsc2StandIn
                 + Text(s("plus_ip"), 15) + Num(s("language"), 1);
             string[] rest = { "email", "sysop_password", "server_name", "gps_ip", "gps_user", "gps_password", "gps_port", "partner_id",
                               "database", "mmdvm_dmo", "rptr", "dapnet_txgroup", "dapnet_ip", "partner_id2", "default_user_id" };
-            return "LOGIN OK" + fixedPart + string.Join("?", rest.Select(s)) + "?";
+            return "LOGIN OK" + fixedPart + string.Join("?", rest.Select(s));
         }
 
         string Command(string command)

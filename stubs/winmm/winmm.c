@@ -1,7 +1,8 @@
 /* Plain stand-in for the sound device: Windows' winmm.dll, which NAudio's WaveOut calls and Linux lacks.
- * Mono loads this libwinmm.so for "winmm.dll". It answers as one output device that takes the audio it
- * is given and discards it: each buffer written is held for as long as it would play, then handed back
- * (WHDR_DONE and, when opened with CALLBACK_FUNCTION, a WOM_DONE call), as a sound card does. */
+ * Mono loads this libwinmm.so for "winmm.dll". It answers as one output device (none while WINMM_NO_DEVICE is set,
+ * as on a machine without sound output) that takes the audio it is given and discards it: each buffer written is
+ * held for as long as it would play, then handed back (WHDR_DONE and, when opened with CALLBACK_FUNCTION, a WOM_DONE
+ * call), as a sound card does. */
 #include <pthread.h>
 #include <stdint.h>
 #include <stdlib.h>
@@ -88,7 +89,7 @@ static void *player(void *arg)
     return NULL;
 }
 
-uint32_t waveOutGetNumDevs(void) { return 1; }
+uint32_t waveOutGetNumDevs(void) { return getenv("WINMM_NO_DEVICE") ? 0 : 1; }
 
 uint32_t waveOutGetDevCaps(uintptr_t id, WAVEOUTCAPS *caps, uint32_t size)
 {

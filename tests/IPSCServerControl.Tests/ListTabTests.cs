@@ -15,6 +15,7 @@ namespace IPSCServerControl.Tests
             Login();
             Tab(tab);
             BindingSource repeaters = List(list);
+            Call(form, doubleClick, null, null);
             NewRepeater(table, "DB0AAA", 262301);
             Click("buttonShowNew");
             Pump(() => repeaters.Count == 1 && ((MasterRepeater)repeaters[0]).ONLINE == "OFFLINE");
@@ -155,7 +156,7 @@ namespace IPSCServerControl.Tests
         }
 
         [Fact]
-        public void The_repeater_and_MAP_dialogs_refuse_wrong_entries()
+        public void The_repeater_and_MAP_dialogs_refuse_wrong_entries_and_a_YCS_ID_keeps_to_its_own_range()
         {
             Login();
             Tab("tabPageMasterRepeater");
@@ -181,6 +182,20 @@ namespace IPSCServerControl.Tests
             Assert.Equal(0, List("masterRepeaterBindingSource").Count);
 
             Messages.Clear();
+            Expect(d =>
+            {
+                Set(d, "textBoxRepeaterCall", "YCS262");
+                Set(d, "numericRepeaterID", 2620001);
+                Set(d, "comboBoxRepeaterType", 8);
+                Set(d, "textBoxRepeaterIPADDR", "127.0.0.31");
+                Press(d, "buttonSave");
+            });
+            Click("buttonNew");
+            Click("buttonShowNew");
+            Pump(() => List("masterRepeaterBindingSource").Count == 1);
+            Assert.Empty(Messages);
+            Assert.Equal(2620001, ((MasterRepeater)List("masterRepeaterBindingSource")[0]).DMR_ID);
+
             Tab("tabPageMAP");
             Expect(d =>
             {

@@ -326,7 +326,7 @@ namespace IPSCServerControl
                 WaveOutCapabilities deviceInfo = WaveOut.GetCapabilities(i);
                 comboBoxAudioOut.Items.Add(deviceInfo.ProductName);
             }
-            comboBoxAudioOut.SelectedIndex = iAudioDevice;
+            if (comboBoxAudioOut.Items.Count > 0) comboBoxAudioOut.SelectedIndex = iAudioDevice;
 
             //---------------------------
             //audio
