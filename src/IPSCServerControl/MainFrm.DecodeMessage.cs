@@ -513,7 +513,7 @@ namespace IPSCServerControl
                             objUserListe.RSSI = Convert.ToDouble(rx.Substring(62, 4)) * (-1);
                             objUserListe.BER = Convert.ToDouble(rx.Substring(66, 4));
                             objUserListe.Floor = Convert.ToInt64(rx.Substring(70, 12));
-                            objUserListe.DURATION = Convert.ToDouble(Convert.ToDouble(rx.Substring(82, 12)) / 100);
+                            objUserListe.DURATION = Convert.ToDouble(rx.Substring(82, 12)) / 100;
                             objUserListe.Hardware = rx.Substring(94, 3).Trim();
                         }
                         userListeBindingSource.Add(objUserListe);
@@ -605,22 +605,21 @@ namespace IPSCServerControl
                                     tglistBindingSourceTS1.Sort = "ID";
                                 foreach (TalkGroups item in tglistBindingSourceTS1)
                                 {
-                                    DataGridView dataGridView = dataGridViewTS1;
-                                    DataGridViewCheckBoxColumn impcbc = new DataGridViewCheckBoxColumn();
-                                    impcbc.HeaderText = item.Name;
-                                    impcbc.Name = "TG" + item.Nr;
-                                    impcbc.Visible = true;
-                                    impcbc.Width = 35;
-                                    if (impcbc.HeaderText.Length > 3)
+                                    DataGridViewCheckBoxColumn cBox = new DataGridViewCheckBoxColumn();
+                                    cBox.HeaderText = item.Name;
+                                    cBox.Name = "TG" + item.Nr;
+                                    cBox.Visible = true;
+                                    cBox.Width = 35;
+                                    if (cBox.HeaderText.Length > 3)
                                     {
-                                        impcbc.Width = 45;
+                                        cBox.Width = 45;
                                     }
-                                    impcbc.Visible = true;
+                                    cBox.Visible = true;
                                     if (item.ID <= 0)
                                     {
-                                        impcbc.Visible = false;
+                                        cBox.Visible = false;
                                     }
-                                    dataGridView.Columns.Add(impcbc);
+                                    dataGridViewTS1.Columns.Add(cBox);
                                 }
 								udp_service.SendMatrixRequest(1);
 							}
@@ -711,22 +710,21 @@ namespace IPSCServerControl
 
                                 foreach (TalkGroups item in tglistBindingSourceTS2)
                                 {
-                                    DataGridView dataGridView = dataGridViewTS2;
-                                    DataGridViewCheckBoxColumn impcbc = new DataGridViewCheckBoxColumn();
-                                    impcbc.HeaderText = item.Name;
-                                    impcbc.Name = "TG" + item.Nr;
-                                    impcbc.Visible = true;
-                                    impcbc.Width = 35;
-                                    if (impcbc.HeaderText.Length > 3)
+                                    DataGridViewCheckBoxColumn cBox = new DataGridViewCheckBoxColumn();
+                                    cBox.HeaderText = item.Name;
+                                    cBox.Name = "TG" + item.Nr;
+                                    cBox.Visible = true;
+                                    cBox.Width = 35;
+                                    if (cBox.HeaderText.Length > 3)
                                     {
-                                        impcbc.Width = 45;
+                                        cBox.Width = 45;
                                     }
-                                    impcbc.Visible = true;
+                                    cBox.Visible = true;
                                     if (item.ID <= 0)
                                     {
-                                        impcbc.Visible = false;
+                                        cBox.Visible = false;
                                     }
-                                    dataGridView.Columns.Add(impcbc);
+                                    dataGridViewTS2.Columns.Add(cBox);
                                 }
                                 udp_service.SendMatrixRequest(2);
                             }
