@@ -19,20 +19,20 @@ namespace IPSCServerControl
 
         public void WerteSetzen()
         {
-            numericTG.Value = (decimal)item.MAPgrp;
+            numericTG.Value = item.MAPgrp;
             textBoxText.Text = item.MAPtext;
-            numericTS.Value = (decimal)item.MAPslot;
+            numericTS.Value = item.MAPslot;
             try
             {
-                numericON.Value = (decimal)item.MAPon;
+                numericON.Value = item.MAPon;
             }
             catch
             {
-                numericON.Value = (decimal)0;
+                numericON.Value = 0;
             }
-            numericALLOW1.Value = (decimal)item.MAPAllow1;
-            numericALLOW2.Value = (decimal)item.MAPAllow2;
-            numericALLOW3.Value = (decimal)item.MAPAllow3;
+            numericALLOW1.Value = item.MAPAllow1;
+            numericALLOW2.Value = item.MAPAllow2;
+            numericALLOW3.Value = item.MAPAllow3;
 
             // load reflector data
             this.comboBoxREF.DataSource = new BindingSource(reflectors, null);
